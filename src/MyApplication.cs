@@ -1,0 +1,9 @@
+namespace ComboBox_in_DataGridView.My {
+[System.CodeDom.Compiler.GeneratedCode("MyTemplate", "8.0.0.0")]
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ApplicationBase {
+
+    public MyApplication() {
+    }
+}
+}
