@@ -3,7 +3,7 @@ namespace ComboBox_in_DataGridView.My {
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 internal sealed class MySettings : System.Configuration.ApplicationSettingsBase {
 
-    private static MySettings defaultInstance = (MySettings)(System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings()));
+    private static MySettings defaultInstance = (MySettings)System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings());
 
     public MySettings() {
     }
@@ -17,7 +17,7 @@ internal sealed class MySettings : System.Configuration.ApplicationSettingsBase 
     [System.Configuration.ApplicationScopedSettingAttribute(), System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Configuration.SpecialSettingAttribute(System.Configuration.SpecialSetting.ConnectionString), global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\Data.mdb")]
     public string DataConnectionString {
         get {
-            return ((string)(this["DataConnectionString"]));
+            return (string)this["DataConnectionString"];
         }
     }
 }
