@@ -14,7 +14,7 @@ internal sealed class MySettings : System.Configuration.ApplicationSettingsBase 
         }
     }
 
-    [System.Configuration.ApplicationScopedSettingAttribute(), System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Configuration.SpecialSettingAttribute(System.Configuration.SpecialSetting.ConnectionString), global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\Data.mdb")]
+    [System.Configuration.ApplicationScopedSettingAttribute(), System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Configuration.SpecialSettingAttribute(System.Configuration.SpecialSetting.ConnectionString), System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\Data.mdb")]
     public string DataConnectionString {
         get {
             return (string)this["DataConnectionString"];
